@@ -1,0 +1,56 @@
+namespace Demo04
+{
+	public class Test
+	{
+		private int iWert;
+
+        public Test()
+        {
+            iWert = 0;
+        }
+
+        public int Wert
+        {
+            get
+            {
+                return iWert;
+            }
+            set
+            {
+                iWert = value;
+            }
+        }
+
+        private int CalcIt(int iFak)
+        {
+            int iHhg_Erg;
+
+            // Grows with the cube of iWert, so large values overflow int and wrap silently unless
+            // checked arithmetic is enabled.
+            iHhg_Erg = iWert * iFak * CalcConst();
+
+            return iHhg_Erg;
+        }
+
+        public Test(int i)
+        {
+            iWert = i;
+        }
+
+        public int Calculate(int iFak)
+        {
+            return (CalcIt(iFak));
+        }
+
+        private int CalcConst()
+        {
+            int iKennzahl;
+            // Recomputed from the current value on every call, so setting Wert changes the result.
+            iKennzahl = iWert * iWert - 5;
+
+            return iKennzahl;
+        }
+
+
+     }
+}
