@@ -1,0 +1,62 @@
+using System;
+using System.Globalization;
+using Xunit;
+
+/// <summary>
+/// Die Teile mit Threads, Zeiten und Zeitstempeln: ihr fester Teil genau, der Rest nach seiner Form.
+/// </summary>
+public class Laufzeit
+{
+    [Fact]
+    public void T004_part_asynchronerDelegat()
+    {
+        // Der Rückruf meldet sich irgendwo zwischen den Punkten.
+        string strAusgabe = Programm.Mono("004_part");
+        Assert.Contains("--- Fertig! ---", strAusgabe);
+        Assert.Equal(new string('.', 1000) + "Ergebnis: 7\n", strAusgabe.Replace("--- Fertig! ---", ""));
+    }
+
+    [Fact]
+    public void T015_Demo12_beideEinstiegspunkte()
+    {
+        // Hin und zurück ohne clean: jeder Lauf muss den gewählten Einstiegspunkt bauen.
+        Assert.Matches(@"\AOhne Exception: \d+ msek\nMit Exception:  \d+ msek\n\z",
+            Programm.Starte("dotnet", "run --project 015_Demo12 --property:StartupObject=Demo12.ExceptionTimingBenchmark"));
+        Assert.Matches(@"\AUsername: .*\nVersion: [\d.]+\nMemory: \d+ bytes\nSumme: 21081849486\.4393\nZeit: -?\d+ Millisekunden\n\z",
+            Programm.Starte("dotnet", "run --project 015_Demo12"));
+    }
+
+    [Fact]
+    public void T019_part_ThreadPool()
+    {
+        string[] arrZeilen = Programm.Mono("019_part").Split('\n');
+        Assert.Equal(new[] { "Alles fertig!!!", "" }, new[] { arrZeilen[3], arrZeilen[4] });
+        Array.Sort(arrZeilen, 0, 3, StringComparer.Ordinal);
+        Assert.Equal(new[] { "Haupt-Thread läuft jetzt hier weiter.....", "Haupt-Thread wartet jetzt darauf, dass der Thread fertig wird......",
+            "Thread: Jetzt wird hier asynchron 'geackert'......" }, new[] { arrZeilen[0], arrZeilen[1], arrZeilen[2] });
+    }
+
+    [Fact]
+    public void T024_TestStack()
+    {
+        string[] arrZeilen = Programm.Mono("024_TestStack").Split('\n');
+        Assert.Equal("5  2", arrZeilen[0]);
+        // Der spätere Zeitstempel kommt zuerst vom Stapel, zwei Sekunden nach dem früheren.
+        TimeSpan abstand = DateTime.Parse(arrZeilen[1], CultureInfo.InvariantCulture) - DateTime.Parse(arrZeilen[2], CultureInfo.InvariantCulture);
+        Assert.InRange(abstand.TotalSeconds, 2, 3);
+        Assert.Equal(4, arrZeilen.Length);
+    }
+
+    [Fact]
+    public void T035_Demo11_Zeiten()
+    {
+        Assert.Matches(@"\AOhne Exception: -?\d+ msek\nMit Exception:  -?\d+ msek\n\z", Programm.Mono("035_Demo11"));
+    }
+
+    [Fact]
+    public void T043_Thread1_fuenfThreads()
+    {
+        // Hundert Abfragen der Zahl laufender Threads, dann die Summe des ersten.
+        Assert.Matches(@"\A([0-5] ){100}\nRückgabewert: 666666661666\.567\n\z", Programm.Mono("043_Thread1"));
+    }
+}
