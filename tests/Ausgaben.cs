@@ -6,6 +6,15 @@ using Xunit;
 public class Ausgaben
 {
     [Fact]
+    public void T001_Demo14_BitArray()
+    {
+        string strWerte = "";
+        for (int i = 0; i < 50; i++)
+            strWerte += "True  False  ";
+        Assert.Equal("Länge des Arrays: 100\n" + strWerte + "\n", Programm.Mono("001_Demo14"));
+    }
+
+    [Fact]
     public void T002_Prop() { Assert.Equal("5\n", Programm.Mono("002_Prop")); }
 
     [Fact]
@@ -100,6 +109,9 @@ public class Ausgaben
     public void T033_Demo15() { Assert.Equal("0\n10000\n", Programm.Mono("033_Demo15")); }
 
     [Fact]
+    public void T034_Demo08() { Assert.Equal("6\n5\n100\nSpecial 1000\n", Programm.Mono("034_Demo08")); }
+
+    [Fact]
     public void T036_Demo17()
     {
         Assert.Equal("[R:255, G:127, B:0]\n[R:127, G:127, B:127]\n[R:0, G:0, B:255]\n", Programm.Mono("036_Demo17"));
@@ -112,6 +124,12 @@ public class Ausgaben
             + "Name: Regenbogen   Sprache: Blub Blub\nDemo16.Fisch\nName: Muhkuh   Sprache: Muh Muh\nDemo16.Cow\n"
             + "Name: Bello   Sprache: Wau Wau\nDemo16.Hund\nName: Willix   Sprache: *\nDemo16.Tier\n", Programm.Mono("038_Demo16"));
     }
+
+    [Fact]
+    public void T037_Program2_Wurzel() { Assert.Equal("2.23606797749979\n", Programm.Mono("037_ConsoleApplication1/Program2")); }
+
+    [Fact]
+    public void T039_Generic1_Stack() { Assert.Equal("-3\n5\n3\n", Programm.Mono("039_Generic1")); }
 
     [Fact]
     public void T040_Test_Argumente()

@@ -1,5 +1,7 @@
 using System;
 using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 /// <summary>
@@ -51,6 +53,16 @@ public class Laufzeit
     public void T035_Demo11_Zeiten()
     {
         Assert.Matches(@"\AOhne Exception: -?\d+ msek\nMit Exception:  -?\d+ msek\n\z", Programm.Mono("035_Demo11"));
+    }
+
+    [Fact]
+    public void T037_ConsoleApplication1_zweiThreads()
+    {
+        // Jeder Thread geht den ganzen Stapel von oben nach unten durch; wie sie sich abwechseln, ist offen.
+        string strAusgabe = Programm.Mono("037_ConsoleApplication1");
+        Assert.Equal(200, strAusgabe.Length);
+        foreach (string strNr in new[] { "1", "2" })
+            Assert.Equal("9876543210", string.Concat(Regex.Matches(strAusgabe, strNr + @":  (\d)     ").Cast<Match>().Select(m => m.Groups[1].Value)));
     }
 
     [Fact]

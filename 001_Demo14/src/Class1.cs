@@ -51,6 +51,13 @@ namespace Demo14 {
 	            else
 				    return true;
 			}
+			set {
+				// Same word and bit as get: set or clear only that bit.
+				if(value)
+					iBits[iIndex >> 5] |= (1 << iIndex);
+				else
+					iBits[iIndex >> 5] &= ~(1 << iIndex);
+			}
 		}
 	}
 }
