@@ -97,6 +97,13 @@ public class Ausgaben
     public void T026_Demo01A() { Assert.Equal("*\nJonas\n\n---------------\n", Programm.Mono("026_Demo01A")); }
 
     [Fact]
+    public void T028_VBMain_ueberCSBaseUndCppBase()
+    {
+        Assert.Equal("Der VB-Integer: 10\nDer C#-String:  Hallo, .NET-Akademie!\nDer C++-Double: 3.14\n\nDie Protected-Reise: 3.14\n\n",
+            Programm.Mono("028_VBMain"));
+    }
+
+    [Fact]
     public void T029_Null() { Assert.Equal("1\nHallo\n", Programm.Mono("029_Null")); }
 
     [Fact]
