@@ -50,6 +50,13 @@ public class Laufzeit
     }
 
     [Fact]
+    public void T025_Demo1_PInvoke()
+    {
+        // Die letzte Zeile schreibt der Ersatz für User32 statt der MessageBox.
+        Assert.Matches(@"\AErster Aufruf: 3\n-?\d+ milliseconds\nEnde: Programm beendet\n\z", Programm.Mono("025_Demo1"));
+    }
+
+    [Fact]
     public void T035_Demo11_Zeiten()
     {
         Assert.Matches(@"\AOhne Exception: -?\d+ msek\nMit Exception:  -?\d+ msek\n\z", Programm.Mono("035_Demo11"));
