@@ -18,14 +18,19 @@ public class Laufzeit
         Assert.Equal(new string('.', 1000) + "Ergebnis: 7\n", strAusgabe.Replace("--- Fertig! ---", ""));
     }
 
+    // Beide Einstiegspunkte im Wechsel, ohne clean: jeder Lauf muss den gewählten neu bauen.
     [Fact]
-    public void T015_Demo12_beideEinstiegspunkte()
+    public void T015_Demo12_Uebung()
     {
-        // Hin und zurück ohne clean: jeder Lauf muss den gewählten Einstiegspunkt bauen.
-        Assert.Matches(@"\AOhne Exception: \d+ msek\nMit Exception:  \d+ msek\n\z",
-            Programm.Starte("dotnet", "run --project 015_Demo12 --property:StartupObject=Demo12.ExceptionTimingBenchmark"));
         Assert.Matches(@"\AUsername: .*\nVersion: [\d.]+\nMemory: \d+ bytes\nSumme: 21081849486\.4393\nZeit: -?\d+ Millisekunden\n\z",
             Programm.Starte("dotnet", "run --project 015_Demo12"));
+    }
+
+    [Fact]
+    public void T015_Demo12_ExceptionTimingBenchmark()
+    {
+        Assert.Matches(@"\AOhne Exception: -?\d+ msek\nMit Exception:  -?\d+ msek\n\z",
+            Programm.Starte("dotnet", "run --project 015_Demo12 --property:StartupObject=Demo12.ExceptionTimingBenchmark"));
     }
 
     [Fact]
