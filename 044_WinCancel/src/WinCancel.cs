@@ -59,6 +59,11 @@ namespace WinCancel
                     dSum += Math.Sqrt(i);
                 }
             }
+            catch (ThreadAbortException)
+            {
+                // Under Mono an aborted thread that leaves with the exception can crash on exit; end it normally.
+                Thread.ResetAbort();
+            }
             finally
             {
                 // Runs after a normal finish and also when the thread is aborted, so the form is
