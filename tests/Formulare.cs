@@ -113,4 +113,14 @@ public class Formulare
         Assert.True(Feld<Button>(f, "buttonStart").Enabled);
         Assert.False(Feld<Button>(f, "buttonExit").Enabled);
     }
+
+    [Fact]
+    public void T044_WinCancel_SchliessenWaehrendDerBerechnung()
+    {
+        // Das Fenster wird mitten in der Berechnung geschlossen; der Thread darf danach nicht mehr laufen.
+        WinCancel.Form1 f = Zeige(() => new WinCancel.Form1(), g => Feld<Button>(g, "buttonStart").PerformClick(),
+            g => Feld<ProgressBar>(g, "progBar").Value >= 10);
+        Assert.False(Feld<Thread>(f, "th").IsAlive);
+        Assert.StartsWith("Fertig: ", Feld<TextBox>(f, "textOut").Text);
+    }
 }

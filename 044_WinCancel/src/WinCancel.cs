@@ -214,6 +214,19 @@ namespace WinCancel
             buttonStart.Enabled = true;
         }
 
+        protected override void OnClosing(CancelEventArgs e)
+        {
+            // A running calculation still invokes on this form, so stop it and let its finally
+            // report through Fertig before the window goes.
+            if (th != null)
+            {
+                th.Abort();
+                while (th.IsAlive)
+                    System.Windows.Forms.Application.DoEvents();
+            }
+            base.OnClosing(e);
+        }
+
         private void Fertig()
         {
             buttonExit.Enabled = false;
