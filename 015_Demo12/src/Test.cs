@@ -10,10 +10,7 @@ namespace Demo12 {
             }
             set { this.iWert = value; }
         }
-        /// <summary>
-        /// Returns the literal 5, not iConst, so changing iConst leaves this value unchanged.
-        /// </summary>
-        public int PropTest2 { get { return 5; } }
+        public int PropTest2 { get { return iConst; } }
         /// <summary>
         /// Write-only: iZahl has no getter and is never read within Test.
         /// </summary>
