@@ -26,7 +26,7 @@ internal class EntryPoint
     {
       System.AsyncCallback callBack = new System.AsyncCallback(CallBackProc);
       // The delegate itself is passed as state so the callback can call EndInvoke on it.
-      System.IAsyncResult iar = add.BeginInvoke(3, 4, callBack, add);
+      add.BeginInvoke(3, 4, callBack, add);
 
       for (int i = 0; i < 1000; i++)
       {

@@ -23,13 +23,9 @@ namespace Demo04
 
         private int CalcIt(int iFak)
         {
-            int iHhg_Erg;
-
             // Grows with the cube of iWert, so large values overflow int and wrap silently unless
             // checked arithmetic is enabled.
-            iHhg_Erg = iWert * iFak * CalcConst();
-
-            return iHhg_Erg;
+            return iWert * iFak * CalcConst();
         }
 
         public Test(int i)
@@ -44,11 +40,8 @@ namespace Demo04
 
         private int CalcConst()
         {
-            int iKennzahl;
             // Recomputed from the current value on every call, so setting Wert changes the result.
-            iKennzahl = iWert * iWert - 5;
-
-            return iKennzahl;
+            return iWert * iWert - 5;
         }
 
 

@@ -55,8 +55,7 @@ namespace TestStack
             // Decrement first so iCount points at the top item; on an empty stack the index
             // becomes -1 and the read throws.
             iCount--;
-            MyType result = data[iCount];
-            return result;
+            return data[iCount];
         }
         MyType[] data;
         int iCount;
