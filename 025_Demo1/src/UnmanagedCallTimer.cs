@@ -19,7 +19,7 @@ namespace Demo1
 
 		static void Main(string[] args)
 		{
-            const string UnmanagedDLLReturn = "Ende";
+            const string strTitel = "Ende";
 
             // The first call runs outside the timed span, so loading the DLL and binding the entry
             // point are not counted in the elapsed milliseconds.
@@ -34,7 +34,7 @@ namespace Demo1
             Console.WriteLine("{0} milliseconds", Environment.TickCount - initTicks); 
 
             MessageBox(0, "Programm beendet", 
-                       UnmanagedDLLReturn, (uint)(0x20));
+                       strTitel, 0x20);
 		}
 	}
 }
