@@ -12,7 +12,7 @@ namespace Delegates
 
             Rechne rechne = test.Meth;
 
-            // Invokes the instance bound in line 17, so Meth runs on test and returns 4 * 5 = 20
+            // Invokes the method bound to test above, so Meth runs on test and returns 4 * 5 = 20
             // as a double.
             double ergebnis = rechne(4, 5);
             Console.WriteLine(ergebnis);
@@ -40,7 +40,7 @@ namespace Delegates
         }
         public double Meth2(int a, int b)
         {
-            return ((double) a) / ((double) b);
+            return (double) a / b;
         }
 
         public static double MethStat(int a, int b)

@@ -19,7 +19,7 @@ namespace Thread1
 			dSum = 0;
 			for (int i=0; i<100000000;i++)
 			{
-				dSum += Math.Sqrt((double)i);
+				dSum += Math.Sqrt(i);
 			}
 			Interlocked.Decrement(ref MathClass2.iCount);
 		}
